@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Panel2AltarTable : MonoBehaviour {
+    public int[] m_ControlValue = new int[2];
+    public int[] m_RightValue = { 1, 1 };
+
+    public void ChargePosition () {
+        if (m_ControlValue.SequenceEqual (m_RightValue)) {
+            GameDataManager.m_OpreationData.Add ("MixM2Position");
+        }
+    }
+}
