@@ -1,7 +1,7 @@
 public static class GameDataManager {
-    public static HashSet<string> m_OpreationData = new ();
+    public static HashSet<string> m_OperationData = new ();
 
-    public static bool GetOpreationData (string key) {
-        return m_OpreationData.Contains (key);
+    public static bool GetOperationData (string key) {
+        return m_OperationData.Contains (key);
     }
 }

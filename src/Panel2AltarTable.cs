@@ -6,7 +6,7 @@ public class Panel2AltarTable : MonoBehaviour {
 
     public void ChargePosition () {
         if (m_ControlValue.SequenceEqual (m_RightValue)) {
-            GameDataManager.m_OpreationData.Add ("MixM2Position");
+            GameDataManager.m_OperationData.Add ("MixM2Position");
         }
     }
 }

@@ -20,7 +20,7 @@ public class Pop2ControlPosition : PopBase {
     }
 
     public void Btn_Rotate () {
-        if (GameDataManager.GetOpreationData ("MixM2Position")) {
+        if (GameDataManager.GetOperationData ("MixM2Position")) {
             return;
         }
 
