@@ -30,6 +30,6 @@ public class Pop2ControlPosition : PopBase {
         m_ControlImage.rectTransform.DORotate (new Vector3 (0, 0, -90), 0.1f, RotateMode.LocalAxisAdd);
         // Stored turns wrap within 0 to 3, so a tap on 3 stores 0.
         m_Panel.m_ControlValue [m_NowControlIndex] = ++m_Panel.m_ControlValue [m_NowControlIndex] % 4;
-        m_Panel.ChargePosition ();
+        m_Panel.CheckPosition ();
     }
 }
